@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class EventMG1 : MonoBehaviour
+{
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+    }    public void OnTriggerEnter2D(Collider2D collision)
+    {
+        x1.SetActive(true);
+    }
+    private void OnTriggerExit2D(Collider2D other)
+    {
+        x1.SetActive(false);
+    }
+    
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class EventMG3 : MonoBehaviour
+{
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+    }    public void OnTriggerEnter2D(Collider2D collision)
+    {
+        x3.SetActive(true);
+    }
+    private void OnTriggerExit2D(Collider2D other)
+    {
+        x3.SetActive(false);
+    }
+}

@@ -1,0 +1,30 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+
+public partial class finish : MonoBehaviour
+{
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {    if (x == 1)
+        {
+            if (Input.GetKey(KeyCode.E))
+            {
+                Application.Quit();
+            }
+            if (Input.GetKey(KeyCode.R))
+            {
+                SceneManager.LoadScene(0);
+            }
+        }
+    }    public void OnTriggerEnter2D(Collider2D collision)
+    {
+        f.SetActive(true);
+        x = 1;
+    }
+}

@@ -1,0 +1,38 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class playerMG : MonoBehaviour
+{
+    public float speed = 1.5f;
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        var horizontalMove = Input.GetAxisRaw("Horizontal");
+        var verticalMove = Input.GetAxisRaw("Vertical");
+
+        if (Input.GetKey(KeyCode.W))
+        {
+            player.transform.Translate(Vector2.up * Time.deltaTime * speed);
+
+        }
+        if (Input.GetKey(KeyCode.S))
+        {
+            player.transform.Translate(Vector2.down * Time.deltaTime * speed);
+
+        }
+        if (Input.GetKey(KeyCode.A))
+        {
+            player.transform.Translate(Vector2.left * Time.deltaTime * speed);
+
+        }
+        if (Input.GetKey(KeyCode.D))
+        {
+            player.transform.Translate(Vector2.right * Time.deltaTime * speed);
+
+        }
+    }
+}
