@@ -3,6 +3,7 @@ using UnityEngine.UI;
 
 public partial class BeginMG : MonoBehaviour
 {
+    public GameObject x1, x2, x3;
     void Start()
     {
         x1.SetActive(false);

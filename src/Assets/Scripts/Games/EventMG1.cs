@@ -3,6 +3,7 @@ using UnityEngine.UI;
 
 public partial class EventMG1 : MonoBehaviour
 {
+    public GameObject x1;
     void Start()
     {
     }

@@ -3,6 +3,7 @@ using UnityEngine.UI;
 
 public partial class EventMG2 : MonoBehaviour
 {
+    public GameObject x2;
     void Start()
     {
     }

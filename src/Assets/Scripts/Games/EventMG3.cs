@@ -3,6 +3,7 @@ using UnityEngine.UI;
 
 public partial class EventMG3 : MonoBehaviour
 {
+    public GameObject x3;
     void Start()
     {
     }

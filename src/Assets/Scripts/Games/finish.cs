@@ -5,6 +5,8 @@ using UnityEngine.SceneManagement;
 
 public partial class finish : MonoBehaviour
 {
+    public GameObject f;
+    int x;
     void Start()
     {
     }

@@ -3,6 +3,7 @@ using UnityEngine.UI;
 
 public partial class playerMG : MonoBehaviour
 {
+    public GameObject player;
     public float speed = 1.5f;
     void Start()
     {

@@ -3,6 +3,7 @@ using UnityEngine.UI;
 
 public partial class startbegin : MonoBehaviour
 {
+    public GameObject panel;
     void Start()
     {
     }
