@@ -73,10 +73,6 @@ namespace UnityEngine
         public static HashSet<KeyCode> held = new();
 
         public static bool GetKey(KeyCode key) => held.Contains(key);
-
-        public static float GetAxisRaw(string axisName) => axisName == "Horizontal" ? Axis(KeyCode.D, KeyCode.A) : Axis(KeyCode.W, KeyCode.S);
-
-        static float Axis(KeyCode positive, KeyCode negative) => (GetKey(positive) ? 1 : 0) - (GetKey(negative) ? 1 : 0);
     }
 
     public static class Time

@@ -12,9 +12,6 @@ public partial class playerMG : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        var horizontalMove = Input.GetAxisRaw("Horizontal");
-        var verticalMove = Input.GetAxisRaw("Vertical");
-
         if (Input.GetKey(KeyCode.W))
         {
             player.transform.Translate(Vector2.up * Time.deltaTime * speed);
