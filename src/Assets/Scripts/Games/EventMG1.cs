@@ -11,7 +11,8 @@ public partial class EventMG1 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-    }    public void OnTriggerEnter2D(Collider2D collision)
+    }
+    public void OnTriggerEnter2D(Collider2D collision)
     {
         x1.SetActive(true);
     }
@@ -19,5 +20,4 @@ public partial class EventMG1 : MonoBehaviour
     {
         x1.SetActive(false);
     }
-    
 }

@@ -11,7 +11,8 @@ public partial class EventMG2 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-    }    public void OnTriggerEnter2D(Collider2D collision)
+    }
+    public void OnTriggerEnter2D(Collider2D collision)
     {
         x2.SetActive(true);
     }

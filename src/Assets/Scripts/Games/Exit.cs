@@ -10,7 +10,8 @@ public class Exit : MonoBehaviour
 
     // Update is called once per frame
     void Update()
-    {     if (Input.GetKey(KeyCode.E))
+    {
+        if (Input.GetKey(KeyCode.E))
         {
             Application.Quit();
         }

@@ -12,7 +12,8 @@ public class To12 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-    }    public void OnTriggerEnter2D(Collider2D collision)
+    }
+    public void OnTriggerEnter2D(Collider2D collision)
     {
         SceneManager.LoadScene(1);
     }

@@ -13,7 +13,8 @@ public partial class finish : MonoBehaviour
 
     // Update is called once per frame
     void Update()
-    {    if (x == 1)
+    {
+        if (x == 1)
         {
             if (Input.GetKey(KeyCode.E))
             {
@@ -24,7 +25,8 @@ public partial class finish : MonoBehaviour
                 SceneManager.LoadScene(0);
             }
         }
-    }    public void OnTriggerEnter2D(Collider2D collision)
+    }
+    public void OnTriggerEnter2D(Collider2D collision)
     {
         f.SetActive(true);
         x = 1;

@@ -11,7 +11,7 @@ public partial class startbegin : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-       if (Input.GetKey(KeyCode.F))
+        if (Input.GetKey(KeyCode.F))
         {
             panel.SetActive(false);
         }
