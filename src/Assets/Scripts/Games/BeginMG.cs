@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class BeginMG : MonoBehaviour
+public class BeginMG : MonoBehaviour
 {
     public GameObject x1, x2, x3;
     void Start()

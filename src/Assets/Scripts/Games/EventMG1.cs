@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class EventMG1 : MonoBehaviour
+public class EventMG1 : MonoBehaviour
 {
     public GameObject x1;
     void Start()

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class EventMG2 : MonoBehaviour
+public class EventMG2 : MonoBehaviour
 {
     public GameObject x2;
     void Start()

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class EventMG3 : MonoBehaviour
+public class EventMG3 : MonoBehaviour
 {
     public GameObject x3;
     void Start()

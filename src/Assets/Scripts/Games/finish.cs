@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
 
-public partial class finish : MonoBehaviour
+public class finish : MonoBehaviour
 {
     public GameObject f;
     int x;

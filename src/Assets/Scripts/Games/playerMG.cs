@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class playerMG : MonoBehaviour
+public class playerMG : MonoBehaviour
 {
     public GameObject player;
     public float speed = 1.5f;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class startbegin : MonoBehaviour
+public class startbegin : MonoBehaviour
 {
     public GameObject panel;
     void Start()
