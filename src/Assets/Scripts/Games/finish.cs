@@ -6,7 +6,7 @@ using UnityEngine.SceneManagement;
 public class finish : MonoBehaviour
 {
     public GameObject f;
-    int x;
+    int reached;
     void Start()
     {
     }
@@ -14,7 +14,7 @@ public class finish : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if (x == 1)
+        if (reached == 1)
         {
             if (Input.GetKey(KeyCode.E))
             {
@@ -29,6 +29,6 @@ public class finish : MonoBehaviour
     public void OnTriggerEnter2D(Collider2D collision)
     {
         f.SetActive(true);
-        x = 1;
+        reached = 1;
     }
 }
